@@ -1,0 +1,4 @@
+#!/bin/sh
+cd "$(dirname "$0")"
+fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 >/dev/null 2>&1 &
+nginx -c "$PWD/nginx.conf"
