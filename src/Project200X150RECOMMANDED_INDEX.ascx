@@ -1,8 +1,9 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="Project200X150RECOMMANDED_INDEX.ascx.cs" Inherits="Project_UserControls_Project200X150RECOMMANDED_INDEX" %>
+<% var proj = Project; %>
 <div>
-    <img src="<%: Project.ImagePath %>" width="200" height="150" alt="" />
-    <h3><%: Project.ProjectName %></h3>
-    <p><%: Project.Category %> | <%: Project.Address %></p>
-    <p><%: Project.ProjectDescription %></p>
-    <p><%: Project.TotalBackPercentage %>%</p>
+    <img src="<%: proj.ImagePath %>" width="200" height="150" alt="" />
+    <h3><%: proj.ProjectName %></h3>
+    <p><%: proj.Category %> | <%: proj.Address %></p>
+    <p><%: proj.ProjectDescription %></p>
+    <p><%: proj.TotalBackPercentage %>%</p>
 </div>
