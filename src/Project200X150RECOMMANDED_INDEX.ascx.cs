@@ -34,13 +34,12 @@ public partial class Project_UserControls_Project200X150RECOMMANDED_INDEX : Syst
         }
         set
         {
-            ProjectShowModel proj = value;
             // The setter mutates the assigned object itself, so the caller's instance gets this
             // ImagePath too. The path concatenates codes with no separator, e.g. CreationCode
             // "A1", CategoryID 3, UserID 7 gives "A137200x150.jpg".
-            proj.ImagePath = "../Project/ProjectPics/" + value.CreationCode
+            value.ImagePath = "../Project/ProjectPics/" + value.CreationCode
                 + value.CategoryID + value.UserID + "200x150.jpg";
-            ViewState["Project"] = proj;
+            ViewState["Project"] = value;
         }
     }
 
