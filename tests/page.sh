@@ -1,5 +1,5 @@
 #!/bin/sh
-# Checks the three jobs against the site that start.sh serves.
+# Checks the control on the page that start.sh serves.
 url=http://127.0.0.1:8080/Default.aspx
 pass=0 fail=0
 has() { echo "$page" | grep -qF "$1"; }
